@@ -35,3 +35,6 @@ public record PlayerRadarDto(
 
 /// <summary>Point d'évolution du rating par match.</summary>
 public record RatingPointDto(DateTime Date, double Rating, long FixtureId);
+
+/// <summary>Rang du joueur aux classements buteurs, passeurs et décisifs (null si non classé).</summary>
+public record PlayerRankDto(int? GoalsRank, int? AssistsRank, int? DecisiveRank);
