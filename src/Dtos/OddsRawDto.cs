@@ -34,7 +34,7 @@ namespace Zenvoza.Hub.ApiFootball.Contracts.Dtos
         /// <summary>
         /// Prix des odds (validé entre 1 et 1000)
         /// </summary>
-        [Range(1, 1000)]
+        [Range(1.0, 1000.0)]
         public decimal Price { get; init; }
 
         /// <summary>
