@@ -1,5 +1,3 @@
-using JaTa.Platform.Kernel.Shared.Dtos;
-
 namespace Zenvoza.Hub.ApiFootball.Contracts.Dtos
 {
     /// <summary>

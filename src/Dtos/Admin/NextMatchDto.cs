@@ -1,5 +1,3 @@
-using Zenvoza.Hub.ApiFootball.Contracts.Dtos.Common;
-
 namespace Zenvoza.Hub.ApiFootball.Contracts.Dtos.Admin;
 
 /// <summary>
