@@ -3,7 +3,7 @@ using System.Globalization;
 namespace Zenvoza.Hub.ApiFootball.Contracts;
 
 /// <summary>
-/// Calcule un score 0-100 d'impact "décisif" d'un joueur. 0 si pas assez d'expérience.
+/// Calcule un score 0-100 d'impact "décisif" d'un joueur. null si pas assez d'expérience.
 ///
 /// Weights:
 /// - Goals: 35 max (2.5 pt/but)

@@ -78,7 +78,7 @@ namespace Zenvoza.Hub.ApiFootball.Contracts.Dtos
         int PageSize)
     {
         /// <summary>
-        /// Doubles the count so the division keeps its fraction before rounding up, e.g. 45 items
+        /// Divides in floating point so it keeps its fraction before rounding up, e.g. 45 items
         /// with PageSize 20 give 2.25, so 3 pages. A TotalCount of 0 gives 0 pages.
         /// </summary>
         public int TotalPages => (int)Math.Ceiling(TotalCount / (double)PageSize);
